@@ -10,9 +10,7 @@ namespace TestiranjePravokotnika
         public void PreveriA_test1()
         {
             Pravokotnik a = new Pravokotnik(4, 5);
-            // Arguments are in (actual, expected) order, the reverse of MSTest's (expected,
-            // actual), so failure messages swap the two values.
-            Assert.AreEqual(a.PovejA(), 4);
+            Assert.AreEqual(4, a.PovejA());
         }
 
         [TestMethod]
@@ -20,7 +18,7 @@ namespace TestiranjePravokotnika
         {
             Pravokotnik a = new Pravokotnik(4, 5);
             a.NastaviA(42);
-            Assert.AreEqual(a.PovejA(), 42);
+            Assert.AreEqual(42, a.PovejA());
         }
 
         [TestMethod]
@@ -29,7 +27,22 @@ namespace TestiranjePravokotnika
             Pravokotnik a = new Pravokotnik(4, 5);
             a.NastaviA(-42);
             // A negative side is expected to be refused, so the constructor's 4 must remain.
-            Assert.AreEqual(a.PovejA(), 4);
+            Assert.AreEqual(4, a.PovejA());
+        }
+
+        [TestMethod]
+        public void Preveri_konstruktor_neg()
+        {
+            Pravokotnik a = new Pravokotnik(0, 5);
+            Assert.AreEqual(1, a.PovejA());
+            Assert.AreEqual(5, a.PovejB());
+        }
+
+        [TestMethod]
+        public void Preveri_besedilo()
+        {
+            Pravokotnik a = new Pravokotnik(4, 5);
+            Assert.AreEqual("Pravokotnik 4 x 5", a.ToString());
         }
 
 
@@ -43,7 +56,7 @@ namespace TestiranjePravokotnika
         {
             Pravokotnik a = new Pravokotnik(4, 5);
             // Area is side times side: 4 * 5 = 20.
-            Assert.AreEqual(a.Ploscina(), 20);
+            Assert.AreEqual(20, a.Ploscina());
         }
 
         [TestMethod]
@@ -51,7 +64,15 @@ namespace TestiranjePravokotnika
         public void Preveri_pl2()
         {
             Pravokotnik a = new Pravokotnik(10, 10);
-            Assert.AreEqual(a.Ploscina(), 100);
+            Assert.AreEqual(100, a.Ploscina());
+        }
+
+        [TestMethod]
+
+        public void Preveri_obseg()
+        {
+            Pravokotnik a = new Pravokotnik(4, 5);
+            Assert.AreEqual(18, a.Obseg());
         }
     }
 }
